@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace GraphControlLibrary
+{
+    public class ExpressionTextBox : TextBox
+    {
+    }
+}
