@@ -19,6 +19,7 @@ namespace ExpressionGrapher
             App c;
             c = new App();
             c.InitializeComponent();
+            c.Run();
         }
     }
 }
