@@ -16,10 +16,9 @@ namespace ExpressionGrapher
         [STAThread()]
         public static void Main()
         {
-            App c;
-            c = new App();
-            c.InitializeComponent();
-            c.Run();
+            App app = new App();
+            app.InitializeComponent();
+            app.Run();
         }
     }
 }
